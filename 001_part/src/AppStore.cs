@@ -1,6 +1,25 @@
 using UnityEngine;
 
 public partial class AppStore: MonoBehaviour {
+	public GameObject aside;
+	private string ss;
+	private static string ObjName, FunName, ValName;
+
+	public static void BuySomething(string iapId, string objName, string funName, string valName) {
+		ObjName = objName;
+		FunName = funName;
+		ValName = valName;
+		StoreKit.Buy(iapId);
+	}
+
+	private void IAPTest(string receipt) {
+		Debug.Log(receipt);
+	}
+
+	private void GetJiangli(string s) {
+		GameObject.Find(ObjName).SendMessage(FunName, ValName);
+	}
+
 	private void GoOn() {
 	}
 

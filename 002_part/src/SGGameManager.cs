@@ -54,4 +54,16 @@ public partial class SGGameManager : MonoBehaviour {
         SGManager._instance.sggame.SetActive (false);
         SGManager._instance.chuzhan.SetActive (true);
     }
+
+    private void SetAction2000 (string testpa, string value) {
+        ActionParam a = new ActionParam ();
+        a["testpa"] = testpa;
+        a["testpb"] = value;
+
+        Net.Instance.Send (2000, TestCallBack, a, true);
+    }
+
+    private void TestCallBack (ActionParam a) {
+        Debug.Log (JsonMapper.ToJson (a));
+    }
 }
