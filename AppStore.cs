@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class AppStore: MonoBehaviour {
 	public GameObject aside;
-	private string ss;
+	private string receipt;
 	private static string ObjName, FunName, ValName;
 
 	public static void BuySomething(string iapId, string objName, string funName, string valName) {
@@ -41,11 +41,11 @@ public partial class AppStore: MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Stores the receipt in ss before forwarding it to IAPTest.
+	/// Stores the receipt before forwarding it to IAPTest.
 	/// </summary>
 	private void SaveReceipt(string s) {
-		ss = s;
-		SendMessage("IAPTest", ss);
+		receipt = s;
+		SendMessage("IAPTest", receipt);
 	}
 
 	private void GetJL(string s) {
